@@ -1,0 +1,9 @@
+/*
+ * Declares an empty static class with no members.
+ */
+namespace Annotations
+{
+    public static class FontSetProvider
+    {
+    }
+}

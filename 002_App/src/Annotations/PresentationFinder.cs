@@ -1,0 +1,18 @@
+/*
+ * Specializes RuleDocumentBase for Aspose.Slides presentations and adds a settable RangeSettings
+ * FindBaseOptions. The alias makes a bare Path mean System.IO.Path.
+ */
+using Aspose.Pdf;
+using Aspose.Slides;
+using System.IO;
+using System.Runtime.CompilerServices;
+using NortaBex.DataCommon.Model;
+using Path = System.IO.Path;
+
+namespace Annotations
+{
+    public class PresentationFinder : RuleDocumentBase<Presentation>
+    {
+        public App.Editing.RangeSettings FindBaseOptions { get; set; }
+    }
+}

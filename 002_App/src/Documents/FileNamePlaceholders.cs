@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Documents
+{
+    public class FileNamePlaceholders
+    {
+        public Dictionary<string, PlaceholderDefinition> CustomFileNamePlaceholderList { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Documents
+{
+    public class MetadataChanges
+    {
+        public List<MetadataItem> MetadataList { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Documents
+{
+    public class PdfHeaderFooterPlaceholders
+    {
+        public Dictionary<string, PlaceholderDefinition> CustomContentPlaceholderList { get; set; }
+    }
+}
