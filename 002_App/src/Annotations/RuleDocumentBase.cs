@@ -15,6 +15,9 @@ namespace Annotations
     {
         protected RuleDocumentBase(string filePath, TDocument document, List<RuleInfo> ruleList, string option = "")
         {
+            FilePath = filePath;
+            Document = document;
+            RuleList = ruleList;
         }
 
         public BatchOfficeTools.ToolType? FeatureType { get; set; } = null;
@@ -32,14 +35,14 @@ namespace Annotations
             OperationResult<PageCounter> result = new OperationResult<PageCounter>();
             PageCounter pageCounter = new PageCounter();
             List<RuleInfo> ruleList = this.RuleList;
-            // A null or empty rule list skips counting, which leaves Data at whatever value
+            // A null or empty rule list skips counting, which leaves Count at whatever value
             // PageCounter starts with.
             if (((ruleList != null) ? ruleList.Count : 0) > 0)
             {
                 // Only rules whose ProcessType holds exactly 0 are counted; a null ProcessType is
                 // skipped even though GetValueOrDefault would give 0. For example, values 0, null
                 // and 1 count as 1.
-                pageCounter.Data = this.RuleList.FindAll(delegate (RuleInfo x)
+                pageCounter.Count = this.RuleList.FindAll(delegate (RuleInfo x)
                 {
                     byte? processType = x.ProcessType;
                     return (long)processType.GetValueOrDefault() == 0L && processType != null;

@@ -5,11 +5,16 @@
 using Aspose.Words;
 using System.Runtime.CompilerServices;
 using NortaBex.DataCommon.Model;
+using System.Collections.Generic;
 
 namespace Annotations
 {
     public class WordFinder : RuleDocumentBase<Document>
     {
+        public WordFinder(string filePath, Document document, List<RuleInfo> ruleList, string option = "") : base(filePath, document, ruleList, option)
+        {
+        }
+
         public App.Editing.HighlightOptions FindBaseOptions { get; set; }
     }
 }

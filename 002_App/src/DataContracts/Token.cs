@@ -40,6 +40,16 @@ namespace DataContracts
         /// </summary>
         public List<RoleInfo> RoleInfoList { get; set; }
 
+        public SessionMainData MainData { get; set; }
+    }
+
+    /// <summary>
+    /// Se switches the session's logging on.
+    /// </summary>
+    [Serializable]
+    public class SessionMainData
+    {
+        public bool Se { get; set; }
     }
 
 

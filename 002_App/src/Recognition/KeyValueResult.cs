@@ -14,6 +14,6 @@ namespace Recognition
     {
         public object Data { get; set; }
         public System.Nullable<int> KvCount { get; set; }
-        public Dictionary<string, Annotations.KeyValueItem> KvDetails { get; set; }
+        public Dictionary<string, KeyValueItem> KvDetails { get; set; }
     }
 }

@@ -47,6 +47,7 @@ namespace Records
         public string Remark{get;set;}
         public string RecordState{get;set;}
         public DateTime CreateTime{get;set;}
+        public string FileType{get;set;}
         public long CreaterID{get;set;}
         public DateTime UpdateTime{get;set;}
         public long UpdaterID{get;set;}

@@ -20,7 +20,7 @@ namespace App.Editing
             FileMetadataDAL bll = new FileMetadataDAL();
             var _Search = new FileMetadataInfo()
             {
-                Id = id,
+                ID = id,
             };
             var query = new FileMetadataQuery(_Search);
             return bll.GetById(query.FindByIdQuery());

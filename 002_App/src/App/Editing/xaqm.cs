@@ -1,7 +1,8 @@
 /*
  * Describes rectangular cover marks. MarkContainer holds a list of CoverMark, and each CoverMark
  * gives one rectangle by two corner points plus a cover type and a colour. Both types are
- * [Serializable] and expose lower-case property names.
+ * [Serializable] and expose lower-case property names; the capitalised ones are the names that
+ * ImageRegionHelper reads, over the same values.
  */
 using System;
 using System.Collections.Generic;
@@ -32,6 +33,14 @@ namespace App.Editing
                 _marks = value;
             }
         }
+
+        public List<CoverMark> Marks { get => _marks; set => _marks = value; }
+
+        public List<CoverMark> TableMarks { get; set; }
+
+        public List<CoverMark> TextMarks { get; set; }
+
+        public List<CoverMark> ImageMarks { get; set; }
     }
 
     [Serializable]
@@ -141,5 +150,18 @@ namespace App.Editing
                 _coverColor = value;
             }
         }
+
+        /// <summary>
+        /// The rectangle starts at the start point and reaches to the end point.
+        /// </summary>
+        public float Left => _startX;
+
+        public float Top => _startY;
+
+        public float Width => _endX - _startX;
+
+        public float Height => _endY - _startY;
+
+        public string Mask_Color => _coverColor;
     }
 }

@@ -15,6 +15,12 @@ namespace Conversion.Settings
     {
         public FileProcessInfo(Model.FileListInfo d)
         {
+            FileID = d.FileID;
+            ProcessState = d.ProcessState;
+            ProcessDuration = d.ProcessDuration;
+            ProcessBlockCount = d.ProcessBlockCount;
+            ResultPath = d.ResultPath;
+            ResultPathFileName = d.ResultPathFileName;
         }
 
         private int _fileID;

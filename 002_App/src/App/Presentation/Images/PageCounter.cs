@@ -1,6 +1,6 @@
 /*
- * Wraps a mutable page count in a reference type, so every holder of one instance sees the same
- * Count.
+ * Wraps a mutable page count and the path of the file it was counted for in a reference type, so
+ * every holder of one instance sees the same Count.
  */
 using System;
 
@@ -10,6 +10,12 @@ namespace App.Presentation.Images;
 public class PageCounter
 {
 	public int Count
+	{
+		get;
+		set;
+	}
+
+	public string FilePath
 	{
 		get;
 		set;

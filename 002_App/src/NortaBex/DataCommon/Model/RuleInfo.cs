@@ -52,6 +52,7 @@ namespace NortaBex.DataCommon.Model
         /// </summary>
         public string NewContent { get; set; }
         public string NewContentValueType { get; set; }
+        public byte? ProcessType { get; set; }
         public string ExtendInfo { get; set; }
         /// <summary>
         /// 创建时间,格式：yyyy-MM-dd HH:mm:ss(2019-04-30 10:28:36）

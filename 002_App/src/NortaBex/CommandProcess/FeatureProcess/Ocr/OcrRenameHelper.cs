@@ -69,7 +69,7 @@ namespace Automation.Models
 
     public static class FeatureGate
     {
-        public static bool IsFeatureEnabled(FileEntry d)
+        public static bool IsFeatureEnabled(Documents.FileEntry d)
         {
             return true;
         }
@@ -85,7 +85,7 @@ namespace Automation.Models
         /// <returns></returns>
         public static string BuildItemSummary(QuestionRecord d, List<QuestionAnswer> e)
         {
-            var fileTypes = e.OrderByDescending(@as => @as.CreatedTime).Select(@as => @as.FileType).ToList();
+            var fileTypes = e.OrderByDescending(@as => @as.CreateTime).Select(@as => @as.FileType).ToList();
 
             return string.Join(",", fileTypes);
         }
