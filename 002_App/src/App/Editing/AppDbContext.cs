@@ -1,7 +1,8 @@
 /*
  * Gives Entity Framework one context over the local database. Each DbSet property exposes one
  * entity type for querying, adding and saving. EF fills these properties in when the context is
- * constructed, so callers create a context and use the sets directly.
+ * constructed, so callers create a context and use the sets directly. The context reaches MySQL
+ * or MariaDB through the connection string named AppDbContext in the host's config file.
  */
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration.Conventions;
@@ -10,8 +11,17 @@ using NortaBex.DataCommon.Model;
 
 namespace App.Editing
 {
+    [DbConfigurationType(typeof(MySql.Data.Entity.MySqlEFConfiguration))]
     public class AppDbContext : DbContext
     {
+        /// <summary>
+        /// Tables and views are named as their entity classes, not in the plural.
+        /// </summary>
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+        }
+
         #region 表
         /// <summary>
         /// RuleInfo and FileListInfo hold the rules and the file lists. The two sets that follow
