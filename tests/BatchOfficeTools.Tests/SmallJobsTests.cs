@@ -54,6 +54,14 @@ namespace BatchOfficeTools.Tests
         }
 
         [Fact]
+        public void NaturalSortOrdersDigitRunsByValueIgnoringCase()
+        {
+            var names = new List<string> { "page10.docx", "Page9.docx", "page100.docx", "report.pdf", "Appendix.pdf", "page9a.docx" };
+            names.Sort(new NaturalSort.LogicalStringComparer());
+            Assert.Equal(new[] { "Appendix.pdf", "Page9.docx", "page9a.docx", "page10.docx", "page100.docx", "report.pdf" }, names);
+        }
+
+        [Fact]
         public void PageInfoDerivesPageFigures()
         {
             var last = new PageRequest { PageIndex = 2, PageSize = 10, RecordCount = 25 }.ToPageInfo();
