@@ -8,7 +8,7 @@ namespace BatchOfficeTools.Tests
 {
     /// <summary>
     /// Uses the free DejaVu Sans font that .ci/run installs, copied into a font folder as the
-    /// catalog's 黑体 file.
+    /// catalog's 黑体 and 微软雅黑 files.
     /// </summary>
     public class FontCatalogTests
     {
@@ -18,6 +18,7 @@ namespace BatchOfficeTools.Tests
         {
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
             File.Copy(FreeFont, Path.Combine(dir, "simhei.ttf"));
+            File.Copy(FreeFont, Path.Combine(dir, "msyh.ttc"));
             AppSettings.Current.FontDir = dir;
         }
 
@@ -26,6 +27,12 @@ namespace BatchOfficeTools.Tests
         {
             Assert.Equal("DejaVu Sans", FontCatalog.GetPdfFont("黑体").FontName);
             Assert.Equal("DejaVu Sans", FontCatalog.GetGdiFont("黑体").Name);
+        }
+
+        [Fact]
+        public void PdfFontByTheYaHeiEnglishNameOpensItsFile()
+        {
+            Assert.Equal("DejaVu Sans", FontCatalog.GetPdfFont(FontCatalog.MSYaHeiEnName).FontName);
         }
 
         [Fact]

@@ -9,14 +9,18 @@ namespace BatchOfficeTools.Tests
 {
     public class ImageRegionHelperTests
     {
-        private const string TwoMarks = "{\"marks\":[{\"startX\":5,\"startY\":5,\"endX\":25,\"endY\":15,\"coverType\":\"rect\",\"coverColor\":\"0,0,0\"},{\"startX\":30,\"startY\":20,\"endX\":50,\"endY\":30,\"coverType\":\"rect\",\"coverColor\":\"\"}]}";
+        /// <summary>
+        /// A black mark whose 20-pixel border crosses the top-left edges, so its fill reaches
+        /// (0,0) to (44,34), and a mark with no colour, filled white.
+        /// </summary>
+        private const string TwoMarks = "{\"marks\":[{\"startX\":5,\"startY\":5,\"endX\":25,\"endY\":15,\"coverType\":\"rect\",\"coverColor\":\"0,0,0\"},{\"startX\":60,\"startY\":50,\"endX\":80,\"endY\":60,\"coverType\":\"rect\",\"coverColor\":\"\"}]}";
 
         /// <summary>
-        /// A 60 x 40 blue-grey image with a black bar at rows 10 to 14, columns 10 to 29.
+        /// A 100 x 80 blue-grey image with a black bar at rows 10 to 14, columns 10 to 29.
         /// </summary>
         private static Mat Sample()
         {
-            var image = new Mat(40, 60, MatType.CV_8UC3, new Scalar(200, 120, 90));
+            var image = new Mat(80, 100, MatType.CV_8UC3, new Scalar(200, 120, 90));
             Cv2.Rectangle(image, new Rect(10, 10, 20, 5), Scalar.Black, -1);
             return image;
         }
@@ -32,10 +36,10 @@ namespace BatchOfficeTools.Tests
 
             using (Mat result = Cv2.ImRead(output, ImreadModes.Color))
             {
-                Assert.Equal(new Vec3b(255, 255, 255), result.At<Vec3b>(0, 0));
-                Assert.Equal(new Vec3b(255, 255, 255), result.At<Vec3b>(25, 40));
-                Assert.Equal(new Vec3b(0, 0, 0), result.At<Vec3b>(12, 20));
-                Assert.Equal(new Vec3b(255, 255, 255), result.At<Vec3b>(12, 35));
+                Assert.Equal(new Vec3b(0, 0, 0), result.At<Vec3b>(0, 0));
+                Assert.Equal(new Vec3b(0, 0, 0), result.At<Vec3b>(30, 40));
+                Assert.Equal(new Vec3b(255, 255, 255), result.At<Vec3b>(70, 90));
+                Assert.Equal(new Vec3b(255, 255, 255), result.At<Vec3b>(55, 70));
             }
         }
 

@@ -32,7 +32,7 @@ namespace BatchOfficeTools.Tests
         public void EncodeNumberFormatsMillisecondsAsHoursToTenThousandths()
         {
             Assert.Equal("01:02:03:0040", LicenseService.EncodeNumber(3723004));
-            Assert.Equal("01:00:00:0000", LicenseService.EncodeNumber(90000000));
+            Assert.Equal("25:00:00:0000", LicenseService.EncodeNumber(90000000));
             Assert.Equal(long.MaxValue.ToString(), LicenseService.EncodeNumber(long.MaxValue));
         }
     }

@@ -32,6 +32,10 @@ namespace BatchOfficeTools.Tests
             exporter.Save();
 
             Assert.Equal(2, presentation.Slides.Count);
+
+            var loaded = new PptImageExporter(null, PptImageExporter.ImageSourceKind.内容图, null, null, null);
+            loaded.Save(ThreeSlidePptx());
+            Assert.Equal(2, loaded.Presentation.Slides.Count);
         }
 
         private static MemoryStream ThreeSlidePptx()

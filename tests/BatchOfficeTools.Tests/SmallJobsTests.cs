@@ -5,6 +5,8 @@ using App.Common.rs;
 using Automation.Models;
 using Conversion.Settings;
 using DataContracts;
+using Documents;
+using Newtonsoft.Json;
 using NortaBex.DataCommon.Model;
 using Recognition;
 using Records;
@@ -51,6 +53,14 @@ namespace BatchOfficeTools.Tests
             Assert.Equal("img/a.png", TextHelper.ConcatText(@"D:\data\img\a.png", @"D:\data\"));
             Assert.Equal("files/a.png", TextHelper.ConcatText("https://host/files/a.png", "https://host/"));
             Assert.Equal(@"E:\other\a.png", TextHelper.ConcatText(@"E:\other\a.png", @"D:\data\"));
+        }
+
+        [Fact]
+        public void IdCardJsonKeepsTheCardNumber()
+        {
+            var card = JsonConvert.DeserializeObject<IdCard>("{\"name\":\"A\",\"cardNumber\":\"110101199001011234\"}");
+            Assert.Equal("110101199001011234", card.CardNumber);
+            Assert.Contains("\"cardNumber\":\"110101199001011234\"", JsonConvert.SerializeObject(card));
         }
 
         [Fact]

@@ -111,7 +111,7 @@ namespace Annotations
             {
                 Name = "微软雅黑",
                 OriginalName = "msyh.ttc",
-                ENName = "YaHei",
+                ENName = "Microsoft YaHei",
                 RegPath = "msyh.ttc"
             });
             _allFontsForPDF.Add(new ProgressInfo

@@ -1,7 +1,7 @@
 /*
  * Paints marked regions of a BGR image and then reduces the image to black and white. SaveRegions
  * reads a file, hands the Mat to ApplyRegions and writes the result; ApplyRegions merges a
- * container's table, text and image marks into its Marks list, fills each mark through
+ * container's table, text and image marks into a copy of its Marks list, fills each mark through
  * CoverRegion, FillRegion and GetRegionRect, then runs row and column passes over the whole image
  * that turn non-black pixels white. Every change lands on the one Mat, since FillRegion works
  * through a view of it. Pure black (0,0,0) is never recoloured, and an entirely black row or
@@ -36,7 +36,7 @@ namespace Annotations
         {
 
             // 1. 读取原始图像
-            Mat src = Cv2.ImRead(inputImagePath, ImreadModes.Color);
+            using Mat src = Cv2.ImRead(inputImagePath, ImreadModes.Color);
             // ImRead reports a missing or undecodable file with an empty Mat rather than an
             // exception, so this check is the only failure signal.
             if (src.Empty())
@@ -54,25 +54,25 @@ namespace Annotations
         public static void ApplyRegions(Mat src, App.Editing.MarkContainer idCard)
         {
             if (idCard.Marks == null) return;
+            // The lists below are appended to a copy of Marks, so the caller's container is left
+            // as it was and a second call fills each mark once again, not twice.
+            var marks = new List<App.Editing.CoverMark>(idCard.Marks);
 
             // #MaskAnalyzing
             {
-                // These lists are appended to the container's own Marks list, so the caller's
-                // object changes: a second call on the same container appends them again and fills
-                // each of those marks twice.
                 if (idCard.TableMarks != null)
                 {
-                    idCard.Marks.AddRange(idCard.TableMarks);
+                    marks.AddRange(idCard.TableMarks);
                 }
 
                 if (idCard.TextMarks != null)
                 {
-                    idCard.Marks.AddRange(idCard.TextMarks);
+                    marks.AddRange(idCard.TextMarks);
                 }
 
                 if (idCard.ImageMarks != null)
                 {
-                    idCard.Marks.AddRange(idCard.ImageMarks);
+                    marks.AddRange(idCard.ImageMarks);
                 }
             }
 
@@ -81,7 +81,7 @@ namespace Annotations
                 // Marks are filled in list order, plain marks first, then table, text and image
                 // marks; where rectangles overlap, a later fill repaints pixels an earlier one
                 // coloured.
-                foreach (var item1 in idCard.Marks)
+                foreach (var item1 in marks)
                 {
                     {
                         CoverRegion(src, item1);
@@ -282,21 +282,21 @@ namespace Annotations
                 err = true;
 
             }
-            // If the grown rectangle crosses any image edge, the whole image is used instead: with
-            // border 20, a mark at Left 10 gives X = -10, so the fill covers the full frame.
+            // If the grown rectangle crosses any image edge, it is cut back to the image: with
+            // border 20, a mark at Left 10 gives X = -10, so the fill starts at X = 0.
             if (err)
             {
-                tt = new Rect() { X = 0, Y = 0, Width = src.Cols, Height = src.Rows };
+                tt = tt.Intersect(new Rect(0, 0, src.Cols, src.Rows));
             }
             // This constructor makes a view over src's pixels, so each Set on roiMat writes
             // straight into src; the i, j indices below count from tt's top-left corner.
-            Mat roiMat = new Mat(src, tt);
+            using Mat roiMat = new Mat(src, tt);
 
             Scalar Color = new Scalar(255, 255, 255);
 
             // White stays the fill unless ParseColor returns a value; then its first three
             // channels, in BGR order, replace it and its alpha is dropped.
-            var color = ParseColor($"{item1.Mask_Color},255,255,255", 1);
+            var color = ParseColor(item1.Mask_Color, 1);
             if (color != null)
             {
                 Color = new Scalar(color.Value.Val0, color.Value.Val1, color.Value.Val2);

@@ -10,7 +10,7 @@ namespace Annotations
         public static string ConcatText(string DataFilePath, string BaseUrl)
         {
             string newPath = "";
-            if (DataFilePath.Replace(@"\", "/").Contains(BaseUrl.Replace(@"\", "/").TrimEnd('/')))
+            if (BaseUrl.TrimEnd('/', '\\') != "" && DataFilePath.Replace(@"\", "/").Contains(BaseUrl.Replace(@"\", "/").TrimEnd('/')))
             {
                 // Every occurrence of the base is removed, not only a leading one, then leading
                 // slashes. "D:\data\img\a.png" with base "D:\data\" gives "img/a.png".

@@ -37,7 +37,7 @@ namespace Documents
 		/// <summary>
 		/// 证件号码
 		/// </summary>
-		[JsonProperty("cardCumber")]
+		[JsonProperty("cardNumber")]
 		[FieldMapping("", 5, false)]
 		public string CardNumber { get; set; }
 

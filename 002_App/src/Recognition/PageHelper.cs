@@ -227,7 +227,7 @@ namespace Recognition
             // record 21.
             startIndex = _pageIndex * _pageSize + 1;
             // Pages before the last are full; the last takes whatever remains, so with 25 records
-            // index 2 ends at 25 and holds 5 records.
+            // index 2 ends at 25 and holds 5 records. An index past the last page holds none.
             if (_pageIndex < (pageCount - 1))
             {
                 endIndex = startIndex + _pageSize - 1;
@@ -236,7 +236,7 @@ namespace Recognition
             else
             {
                 endIndex = _recordCount;
-                currentPageRecordCount = endIndex - startIndex + 1;
+                currentPageRecordCount = Math.Max(endIndex - startIndex + 1, 0);
             }
         }
 

@@ -3,7 +3,7 @@
  * collection it sits in. PptImageExporter bundles a presentation, an image, the kind of image, the
  * slide it belongs to and a ShapeContext, all set through one constructor. Its two Save methods
  * only remove a first slide: one acts on the held presentation, the other on a presentation newly
- * loaded from a stream.
+ * loaded from a stream, which then becomes the held one.
  */
 using Aspose.Pdf;
 using Aspose.Slides;
@@ -112,9 +112,9 @@ namespace App.Presentation.Images
             var info = new Aspose.Slides.LoadOptions(Aspose.Slides.LoadFormat.Pptx);
             // Sends warnings raised while loading to WarningMap.WarningCallback.
             info.WarningCallback = WarningMap.WarningCallback;
-            // This local variable shadows the presentation field, so the slide removal below
-            // leaves the held presentation unchanged.
-            Aspose.Slides.Presentation presentation = new Aspose.Slides.Presentation(stream, info);
+            // The loaded presentation replaces the held one, so the removal below stays readable
+            // through Presentation.
+            presentation = new Aspose.Slides.Presentation(stream, info);
             presentation.Slides.RemoveAt(0);
         }
 

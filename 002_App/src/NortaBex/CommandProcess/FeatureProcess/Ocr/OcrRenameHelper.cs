@@ -102,7 +102,8 @@ namespace Automation.Models
         {
             try
             {
-                return TimeSpan.FromMilliseconds(d).ToString("hh\\:mm\\:ss\\:ffff");
+                TimeSpan time = TimeSpan.FromMilliseconds(d);
+                return ((long)time.TotalHours).ToString("00") + time.ToString("\\:mm\\:ss\\:ffff");
             }
             catch
             {
