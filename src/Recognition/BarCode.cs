@@ -12,7 +12,7 @@ namespace Recognition
     /// 为了支持定位需求，返回条码坐标等信息
     /// </summary>
 
-    public class BarCodeResult2
+    public class BarCode
     {
         public System.Nullable<int> BarCodeAngle { get; set; }
         public List<BarCodePoint> BarCodePoints { get; set; }

@@ -13,10 +13,10 @@ namespace Recognition
     public class ParagraphSummary
     {
         public System.Nullable<int> ParagraphCount { get; set; }
-        public List<Paragraph2> ParagraphDetails { get; set; }
+        public List<Paragraph> ParagraphDetails { get; set; }
     }
 
-    public class Paragraph2
+    public class Paragraph
     {
         /// <summary>
         /// Holds plain ints, unlike the nullable TextBlock.BlockId, so no entry here can be null.

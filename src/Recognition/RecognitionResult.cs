@@ -87,6 +87,6 @@ namespace Recognition
         public int? BarCodeCount { get; set; }
 
         [JsonProperty(PropertyName = "BarCodeDetails")]
-        public List<BarCodeResult2> BarCodeDetails { get; set; }
+        public List<BarCode> BarCodeDetails { get; set; }
     }
 }

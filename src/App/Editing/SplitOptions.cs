@@ -1,5 +1,5 @@
 /*
- * Holds a split type and two optional counts, the same members as SplitSettings3 in
+ * Holds a split type and two optional counts, the same members as PdfSplitSettings in
  * Conversion.Settings. The two types are unrelated, so moving values between them means copying
  * each property.
  */

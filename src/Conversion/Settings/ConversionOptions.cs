@@ -150,7 +150,7 @@ namespace Conversion.Settings
         public string UnLimitEditPwd { get { return unLimitEditPwd; } set { unLimitEditPwd = value; } }
     }
 
-    public class SplitSettings2
+    public class ExcelSplitSettings
     {
         /// <summary>
         /// Every count here is a nullable int with no lower bound. A reader must handle null, zero

@@ -101,7 +101,7 @@ namespace NortaBex.DataCommon.Model
         /// <summary>
         /// Excel拆分
         /// </summary>
-        public SplitSettings2 ExcelSplitInfo { get; set; }
+        public ExcelSplitSettings ExcelSplitInfo { get; set; }
 
         /// <summary>
         /// PPT拆分
@@ -111,12 +111,12 @@ namespace NortaBex.DataCommon.Model
         /// <summary>
         /// PDF拆分
         /// </summary>
-        public SplitSettings3 PDFSplitInfo { get; set; }
+        public PdfSplitSettings PDFSplitInfo { get; set; }
 
         /// <summary>
         /// 文本拆分
         /// </summary>
-        public SplitOptions2 TextSplitInfo { get; set; }
+        public TextSplitOptions TextSplitInfo { get; set; }
 
         /// <summary>
         /// Word格式转换
@@ -356,7 +356,7 @@ namespace NortaBex.DataCommon.Model
         /// <summary>
         /// PDF拆分合并
         /// </summary>
-        public MergeOptions2 PDFMergeInfo { get; set; }
+        public PdfMergeOptions PDFMergeInfo { get; set; }
 
         /// <summary>
         /// Text拆分合并

@@ -11,7 +11,7 @@ namespace Conversion.Settings
     /// 功能描述    ：PDF综合合并模型
     /// </summary>
     [Serializable]
-    public class MergeOptions2
+    public class PdfMergeOptions
     {
         #region 合并方式类型值
 

@@ -1,7 +1,7 @@
 namespace App.Editing
 {
   /// <summary>  拆分Excel参数  /// </summary>  
-  public class SplitOptions2
+  public class TextSplitOptions
     {
         /// <summary>        /// 拆分类型 按行数 按文件数        /// </summary>        
         public string SplitType { get; set; }

@@ -3,7 +3,7 @@
  * is checked.
  */
 namespace Conversion.Settings {
-    public class SplitSettings3
+    public class PdfSplitSettings
     {
         /// <summary>
         /// Any string is accepted. Nothing here limits it to known split types.
