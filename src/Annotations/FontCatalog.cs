@@ -26,9 +26,9 @@ namespace Annotations
         /// Null until AllFontsForPDF is first read. Every entry added here sets all four fields, so
         /// GetPdfFont can call Equals on ENName directly.
         /// </summary>
-        private static List<ProgressInfo> _allFontsForPDF;
+        private static List<FontInfo> _allFontsForPDF;
 
-        public static List<ProgressInfo> AllFontsForPDF
+        public static List<FontInfo> AllFontsForPDF
         {
             get
             {
@@ -44,9 +44,9 @@ namespace Annotations
         /// Most entries here leave ENName unset (null); only the FangSong and simsun entries have
         /// one.
         /// </summary>
-        private static List<ProgressInfo> _allFontsForDotNet;
+        private static List<FontInfo> _allFontsForDotNet;
 
-        public static List<ProgressInfo> AllFontsForDotNet
+        public static List<FontInfo> AllFontsForDotNet
         {
             get
             {
@@ -64,64 +64,64 @@ namespace Annotations
         /// </summary>
         public static void InitializeFonts()
         {
-            _allFontsForPDF = new List<ProgressInfo>();
-            _allFontsForPDF.Add(new ProgressInfo
+            _allFontsForPDF = new List<FontInfo>();
+            _allFontsForPDF.Add(new FontInfo
             {
                 Name = "仿宋",
                 OriginalName = "simfang.ttf",
                 ENName = "FangSong",
                 RegPath = "simfang.ttf"
             });
-            _allFontsForPDF.Add(new ProgressInfo
+            _allFontsForPDF.Add(new FontInfo
             {
                 Name = "黑体",
                 OriginalName = "simhei.ttf",
                 ENName = "SimHei",
                 RegPath = "simhei.ttf"
             });
-            _allFontsForPDF.Add(new ProgressInfo
+            _allFontsForPDF.Add(new FontInfo
             {
                 Name = "华文细黑",
                 OriginalName = "STHeiti Light.ttc",
                 ENName = "STHeiti",
                 RegPath = "STHeiti Light.ttc"
             });
-            _allFontsForPDF.Add(new ProgressInfo
+            _allFontsForPDF.Add(new FontInfo
             {
                 Name = "华文黑体",
                 OriginalName = "STHeiti Medium.ttc",
                 ENName = "STHeiti",
                 RegPath = "STHeiti Medium.ttc"
             });
-            _allFontsForPDF.Add(new ProgressInfo
+            _allFontsForPDF.Add(new FontInfo
             {
                 Name = "华文楷体",
                 OriginalName = "STKaiti.ttf",
                 ENName = "STKaiti",
                 RegPath = "STKaiti.ttf"
             });
-            _allFontsForPDF.Add(new ProgressInfo
+            _allFontsForPDF.Add(new FontInfo
             {
                 Name = "华文仿宋",
                 OriginalName = "STFangsong.ttf",
                 ENName = "STFangsong",
                 RegPath = "STFangsong.ttf"
             });
-            _allFontsForPDF.Add(new ProgressInfo
+            _allFontsForPDF.Add(new FontInfo
             {
                 Name = "微软雅黑",
                 OriginalName = "msyh.ttc",
                 ENName = "Microsoft YaHei",
                 RegPath = "msyh.ttc"
             });
-            _allFontsForPDF.Add(new ProgressInfo
+            _allFontsForPDF.Add(new FontInfo
             {
                 Name = "楷体",
                 OriginalName = "simkai.ttf",
                 ENName = "KaiTi",
                 RegPath = "simkai.ttf"
             });
-            _allFontsForPDF.Add(new ProgressInfo
+            _allFontsForPDF.Add(new FontInfo
             {
                 Name = "宋体",
                 OriginalName = "simsun.ttc",
@@ -135,7 +135,7 @@ namespace Annotations
             // Find returns the first entry whose file name, Chinese name or English name matches,
             // ignoring case. For example, "SimSun" matches the 宋体 entry through its ENName
             // "simsun".
-            ProgressInfo p = AllFontsForPDF.Find((it) => it.OriginalName.Equals(fontValue, StringComparison.OrdinalIgnoreCase) || it.Name.Equals(fontValue, StringComparison.OrdinalIgnoreCase) || it.ENName.Equals(fontValue, StringComparison.OrdinalIgnoreCase));
+            FontInfo p = AllFontsForPDF.Find((it) => it.OriginalName.Equals(fontValue, StringComparison.OrdinalIgnoreCase) || it.Name.Equals(fontValue, StringComparison.OrdinalIgnoreCase) || it.ENName.Equals(fontValue, StringComparison.OrdinalIgnoreCase));
             if (p != null)
             {
                 // Opens the entry's file in the configured font folder, e.g. FontDir combined with
@@ -152,7 +152,7 @@ namespace Annotations
             // ENName may be null here; the static string.Equals returns false for null instead of
             // throwing. Entries without an English name therefore match only by file or Chinese
             // name.
-            ProgressInfo p = AllFontsForDotNet.Find((it) => it.OriginalName.Equals(fontValue, StringComparison.OrdinalIgnoreCase) || it.Name.Equals(fontValue, StringComparison.OrdinalIgnoreCase) || string.Equals(it.ENName, fontValue, StringComparison.OrdinalIgnoreCase));
+            FontInfo p = AllFontsForDotNet.Find((it) => it.OriginalName.Equals(fontValue, StringComparison.OrdinalIgnoreCase) || it.Name.Equals(fontValue, StringComparison.OrdinalIgnoreCase) || string.Equals(it.ENName, fontValue, StringComparison.OrdinalIgnoreCase));
             if (p != null)
             {
                 // Each call builds a new private collection from the file and uses its first
@@ -171,57 +171,57 @@ namespace Annotations
         /// </summary>
         public static void LoadFonts()
         {
-            _allFontsForDotNet = new List<ProgressInfo>();
-            _allFontsForDotNet.Add(new ProgressInfo
+            _allFontsForDotNet = new List<FontInfo>();
+            _allFontsForDotNet.Add(new FontInfo
             {
                 Name = "仿宋",
                 OriginalName = "simfang.ttf",
                 ENName = "FangSong",
                 RegPath = "simfang.ttf"
             });
-            _allFontsForDotNet.Add(new ProgressInfo
+            _allFontsForDotNet.Add(new FontInfo
             {
                 Name = "黑体",
                 OriginalName = "simhei.ttf",
                 RegPath = "simhei.ttf"
             });
-            _allFontsForDotNet.Add(new ProgressInfo
+            _allFontsForDotNet.Add(new FontInfo
             {
                 Name = "华文细黑",
                 OriginalName = "STHeiti Light.ttc",
                 RegPath = "STHeiti Light.ttc"
             });
-            _allFontsForDotNet.Add(new ProgressInfo
+            _allFontsForDotNet.Add(new FontInfo
             {
                 Name = "华文黑体",
                 OriginalName = "STHeiti Medium.ttc",
                 RegPath = "STHeiti Medium.ttc"
             });
-            _allFontsForDotNet.Add(new ProgressInfo
+            _allFontsForDotNet.Add(new FontInfo
             {
                 Name = "华文楷体",
                 OriginalName = "STKaiti.ttf",
                 RegPath = "STKaiti.ttf"
             });
-            _allFontsForDotNet.Add(new ProgressInfo
+            _allFontsForDotNet.Add(new FontInfo
             {
                 Name = "华文仿宋",
                 OriginalName = "STFangsong.ttf",
                 RegPath = "STFangsong.ttf"
             });
-            _allFontsForDotNet.Add(new ProgressInfo
+            _allFontsForDotNet.Add(new FontInfo
             {
                 Name = "微软雅黑",
                 OriginalName = "msyh.ttc",
                 RegPath = "msyh.ttc"
             });
-            _allFontsForDotNet.Add(new ProgressInfo
+            _allFontsForDotNet.Add(new FontInfo
             {
                 Name = "楷体",
                 OriginalName = "simkai.ttf",
                 RegPath = "simkai.ttf"
             });
-            _allFontsForDotNet.Add(new ProgressInfo
+            _allFontsForDotNet.Add(new FontInfo
             {
                 Name = "宋体",
                 OriginalName = "simsun.ttc",

@@ -81,30 +81,28 @@ namespace Annotations
                 // Marks are filled in list order, plain marks first, then table, text and image
                 // marks; where rectangles overlap, a later fill repaints pixels an earlier one
                 // coloured.
-                foreach (var item1 in marks)
+                foreach (var mark in marks)
                 {
-                    {
-                        CoverRegion(src, item1);
-                    }
+                    CoverRegion(src, mark);
                 }
                 // Row pass over the whole image, top to bottom, turning each row that holds any
                 // non-black pixel into pure black and white.
                 for (int i = 0; i < src.Rows; i++)
                 {
-                    bool ok1 = false;
+                    bool hasNonBlack = false;
 
                     for (int j = 0; j < src.Cols; j++)
                     {
                         Vec3b pixel = src.At<Vec3b>(i, j);
                         if (pixel.Item0 > 0 || pixel.Item1 > 0 || pixel.Item2 > 0)
                         {
-                            ok1 = true;
+                            hasNonBlack = true;
                             break;
                         }
                     }
                     // This break ends the whole row pass, not just this row: if row 3 is entirely
                     // black, rows 4 onward are not binarised here even when they hold colour.
-                    if (ok1 == false)
+                    if (hasNonBlack == false)
                     {
                         break;
                     }
@@ -174,17 +172,17 @@ namespace Annotations
                 // pixels in rows the row pass never reached.
                 for (int j = 0; j < src.Cols; j++)
                 {
-                    bool ok1 = false;
+                    bool hasNonBlack = false;
                     for (int i = 0; i < src.Rows; i++)
                     {
                         Vec3b pixel = src.At<Vec3b>(i, j);
                         if (pixel.Item0 > 0 || pixel.Item1 > 0 || pixel.Item2 > 0)//[255,255,255]
                         {
-                            ok1 = true;
+                            hasNonBlack = true;
                             break;
                         }
                     }
-                    if (ok1 == false) // 整列数据都是0
+                    if (hasNonBlack == false) // 整列数据都是0
                     {
                         break;
                     }
@@ -253,31 +251,31 @@ namespace Annotations
         /// Fixes the border at 20 pixels per side, overriding the 10 that FillRegion uses when
         /// called without one.
         /// </summary>
-        private static void CoverRegion(Mat src, App.Editing.CoverMark item1, int borderThickness = 20)
+        private static void CoverRegion(Mat src, App.Editing.CoverMark mark, int borderThickness = 20)
         {
-            FillRegion(src, item1, borderThickness);
+            FillRegion(src, mark, borderThickness);
         }
         /// <summary>
         /// Recolours non-black pixels inside the mark's rectangle, grown by borderThickness on
         /// every side, with a fill colour that defaults to white.
         /// </summary>
-        private static void FillRegion(Mat src, App.Editing.CoverMark item1, int borderThickness = 10)
+        private static void FillRegion(Mat src, App.Editing.CoverMark mark, int borderThickness = 10)
         {
             // 2. 裁剪目标区域
-            Rect roi = GetRegionRect(item1);
+            Rect roi = GetRegionRect(mark);
             // e.g. Left 50, Top 40, Width 100, Height 30 with border 20 gives X 30, Y 20, Width
             // 140, Height 70.
-            Rect tt = (new Rect() { Width = roi.Width + borderThickness * 2, Height = roi.Height + borderThickness * 2, X = roi.X - borderThickness, Y = roi.Y - borderThickness });
+            Rect fillRect = new Rect() { Width = roi.Width + borderThickness * 2, Height = roi.Height + borderThickness * 2, X = roi.X - borderThickness, Y = roi.Y - borderThickness };
             bool err = false;
-            if (0 > tt.X || 0 > tt.Y)
+            if (0 > fillRect.X || 0 > fillRect.Y)
             {
                 err = true;
             }
-            if (tt.X + tt.Width > src.Cols)
+            if (fillRect.X + fillRect.Width > src.Cols)
             {
                 err = true;
             }
-            if (tt.Y + tt.Height > src.Rows)
+            if (fillRect.Y + fillRect.Height > src.Rows)
             {
                 err = true;
 
@@ -286,20 +284,20 @@ namespace Annotations
             // border 20, a mark at Left 10 gives X = -10, so the fill starts at X = 0.
             if (err)
             {
-                tt = tt.Intersect(new Rect(0, 0, src.Cols, src.Rows));
+                fillRect = fillRect.Intersect(new Rect(0, 0, src.Cols, src.Rows));
             }
             // This constructor makes a view over src's pixels, so each Set on roiMat writes
-            // straight into src; the i, j indices below count from tt's top-left corner.
-            using Mat roiMat = new Mat(src, tt);
+            // straight into src; the i, j indices below count from fillRect's top-left corner.
+            using Mat roiMat = new Mat(src, fillRect);
 
-            Scalar Color = new Scalar(255, 255, 255);
+            Scalar fillColor = new Scalar(255, 255, 255);
 
             // White stays the fill unless ParseColor returns a value; then its first three
             // channels, in BGR order, replace it and its alpha is dropped.
-            var color = ParseColor(item1.Mask_Color, 1);
+            var color = ParseColor(mark.Mask_Color, 1);
             if (color != null)
             {
-                Color = new Scalar(color.Value.Val0, color.Value.Val1, color.Value.Val2);
+                fillColor = new Scalar(color.Value.Val0, color.Value.Val1, color.Value.Val2);
             }
 
 
@@ -308,18 +306,18 @@ namespace Annotations
             // colour.
             for (int i = 0; i < roiMat.Rows; i++)
             {
-                bool ok1 = false;
+                bool hasNonBlack = false;
 
                 for (int j = 0; j < roiMat.Cols; j++)
                 {
                     Vec3b pixel = roiMat.At<Vec3b>(i, j);
                     if (pixel.Item0 > 0 || pixel.Item1 > 0 || pixel.Item2 > 0)
                     {
-                        ok1 = true;
+                        hasNonBlack = true;
                         break;
                     }
                 }
-                if (ok1 == false)
+                if (hasNonBlack == false)
                 {
                     break;
                 }
@@ -355,9 +353,9 @@ namespace Annotations
 
                     if (pixel.Item0 > 0 || pixel.Item1 > 0 || pixel.Item2 > 0)
                     {
-                        pixel.Item0 = (byte)Color.Val0;
-                        pixel.Item1 = (byte)Color.Val1;
-                        pixel.Item2 = (byte)Color.Val2;
+                        pixel.Item0 = (byte)fillColor.Val0;
+                        pixel.Item1 = (byte)fillColor.Val1;
+                        pixel.Item2 = (byte)fillColor.Val2;
                         roiMat.Set(i, j, pixel);
                     }
                 }
@@ -367,17 +365,17 @@ namespace Annotations
             // rectangle's bottom.
             for (int j = 0; j < roiMat.Cols; j++)
             {
-                bool ok1 = false;
+                bool hasNonBlack = false;
                 for (int i = 0; i < roiMat.Rows; i++)
                 {
                     Vec3b pixel = roiMat.At<Vec3b>(i, j);
                     if (pixel.Item0 > 0 || pixel.Item1 > 0 || pixel.Item2 > 0)//[255,255,255]
                     {
-                        ok1 = true;
+                        hasNonBlack = true;
                         break;
                     }
                 }
-                if (ok1 == false) // 整列数据都是0
+                if (hasNonBlack == false) // 整列数据都是0
                 {
                     break;
                 }
@@ -414,9 +412,9 @@ namespace Annotations
 
                     if (pixel.Item0 > 0 || pixel.Item1 > 0 || pixel.Item2 > 0)
                     {
-                        pixel.Item0 = (byte)Color.Val0;
-                        pixel.Item1 = (byte)Color.Val1;
-                        pixel.Item2 = (byte)Color.Val2;
+                        pixel.Item0 = (byte)fillColor.Val0;
+                        pixel.Item1 = (byte)fillColor.Val1;
+                        pixel.Item2 = (byte)fillColor.Val2;
                         roiMat.Set(i, j, pixel);
                     }
                 }
@@ -428,13 +426,12 @@ namespace Annotations
         /// and bottom hold the width and height, as Rect takes x, y, width, height. E.g. Left -5,
         /// Top 12, Width 80, Height 20 gives Rect(0, 12, 80, 20).
         /// </summary>
-        private static Rect GetRegionRect(App.Editing.CoverMark item1)
+        private static Rect GetRegionRect(App.Editing.CoverMark mark)
         {
-            var region = item1;
-            int left = Math.Max((int)region.Left, 0);
-            int top = Math.Max((int)region.Top, 0);
-            int right = Math.Max((int)(region.Width), 0);
-            int bottom = Math.Max((int)(region.Height), 0);
+            int left = Math.Max((int)mark.Left, 0);
+            int top = Math.Max((int)mark.Top, 0);
+            int right = Math.Max((int)mark.Width, 0);
+            int bottom = Math.Max((int)mark.Height, 0);
             return new Rect(left, top, right, bottom);
         }
 

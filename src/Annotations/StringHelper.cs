@@ -92,7 +92,7 @@ namespace Annotations
             string newLineText = str.Substring(curLineText.Length);
             // The flag goes before every chunk that has text after it: ("ABCDEF", "|", 2) gives
             // "|AB|CDEF". Left always takes at least one char, so the recursion ends.
-            return ((String.IsNullOrEmpty(newLineText)) ? "" : newLineFlag) + curLineText + ReplaceAt(newLineText, newLineFlag, lineLength);
+            return (String.IsNullOrEmpty(newLineText) ? "" : newLineFlag) + curLineText + ReplaceAt(newLineText, newLineFlag, lineLength);
         }
         public static string InsertAt(string str, string newLineFlag, int lineLength)
         {
@@ -109,7 +109,7 @@ namespace Annotations
             }
             string newLineText = str.Substring(curLineText.Length);
 
-            return ((String.IsNullOrEmpty(newLineText)) ? "" : newLineFlag) + curLineText + InsertAt(newLineText, newLineFlag, lineLength);
+            return (String.IsNullOrEmpty(newLineText) ? "" : newLineFlag) + curLineText + InsertAt(newLineText, newLineFlag, lineLength);
         }
 
         public static string ReplaceSegment(string str,  string prefixMark, int lineMaxLength, string newLinePrefix, int newLineMaxLength)
@@ -125,7 +125,7 @@ namespace Annotations
             // The first line uses lineMaxLength and no prefix; later lines use newLinePrefix and
             // newLineMaxLength through InsertAt. A newline precedes the first line only if text
             // remains.
-            var result = ((String.IsNullOrEmpty(newLineText)) ? "" : "\n") + curLineText + InsertAt(newLineText, newLinePrefix, newLineMaxLength);
+            var result = (String.IsNullOrEmpty(newLineText) ? "" : "\n") + curLineText + InsertAt(newLineText, newLinePrefix, newLineMaxLength);
             return String.IsNullOrEmpty(result) ? result : (prefixMark + result);
 
 
@@ -135,7 +135,7 @@ namespace Annotations
         /// Returns true only for an 11-char string of digits starting with 1 whose second digit is
         /// 3, 5, 7 or 8: "13800138000" passes, "12800138000" fails.
         /// </summary>
-        public static bool IsBlank(string str)
+        public static bool IsMobileNumber(string str)
         {
             // The length check runs first, so str[1] below is always in range.
             if (String.IsNullOrEmpty(str) || str.Length != 11)
@@ -154,7 +154,7 @@ namespace Annotations
 
             // With length fixed at 11, the first 11-digit match equals str only when every char is
             // a digit.
-            if ((Regex.Match(str, "[0-9]{11}").ToString() != str))
+            if (Regex.Match(str, "[0-9]{11}").ToString() != str)
             {
                 return false;
             }

@@ -42,9 +42,9 @@ namespace BatchOfficeTools.Tests
         [InlineData("23800138000", false)]
         [InlineData("1380013800a", false)]
         [InlineData("1380013800", false)]
-        public void IsBlankAcceptsOnlyElevenDigitMobileNumbers(string number, bool expected)
+        public void IsMobileNumberAcceptsOnlyElevenDigitNumbers(string number, bool expected)
         {
-            Assert.Equal(expected, StringHelper.IsBlank(number));
+            Assert.Equal(expected, StringHelper.IsMobileNumber(number));
         }
 
         [Fact]

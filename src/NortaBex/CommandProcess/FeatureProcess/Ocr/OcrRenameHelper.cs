@@ -80,12 +80,12 @@ namespace Automation.Models
         /// <summary>
         /// 合法的文件后缀名 用，分隔的字符串
         /// </summary>
-        /// <param name="d"></param>
-        /// <param name="e"></param>
+        /// <param name="question"></param>
+        /// <param name="answers"></param>
         /// <returns></returns>
-        public static string BuildItemSummary(QuestionRecord d, List<QuestionAnswer> e)
+        public static string BuildItemSummary(QuestionRecord question, List<QuestionAnswer> answers)
         {
-            var fileTypes = e.OrderByDescending(@as => @as.CreateTime).Select(@as => @as.FileType).ToList();
+            var fileTypes = answers.OrderByDescending(answer => answer.CreateTime).Select(answer => answer.FileType).ToList();
 
             return string.Join(",", fileTypes);
         }

@@ -4,7 +4,7 @@
  */
 namespace App.Common
 {
-    public class ProgressInfo
+    public class FontInfo
     {
         public string Name { get; set; }
 
