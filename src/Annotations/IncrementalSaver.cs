@@ -1,7 +1,7 @@
 /*
  * Keeps a process-wide abort flag for workbook conversion, next to the OcrException type the image
  * code throws. The flag lives in a static field, so every caller in the process sees one shared
- * value. IsAborted exposes it read-only; Reset is the only code that assigns it, and always to
+ * value. IsAborted exposes it read-only; Abort is the only code that assigns it, and always to
  * true, so once raised it stays raised for the life of the process.
  */
 using System;
@@ -63,10 +63,9 @@ namespace Annotations
         /// <summary>
         /// 设置中断标志，立即停止转换过程
         /// </summary>
-        public static void Reset()
+        public static void Abort()
         {
-            // Reset clears nothing: it sets the flag to true, logging a warning before and an
-            // information message after.
+            // Sets the flag to true, logging a warning before and an information message after.
             Log.Warning("开始中断Excel转HTML转换过程，设置中断标志为true");
             IsAborted = true;
             Log.Information("中断标志已成功设置为true，Excel转换将尽快停止");

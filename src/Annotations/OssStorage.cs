@@ -93,7 +93,7 @@ namespace Annotations
         {
             // Returns a new settings object on each call; the static constructor keeps the first
             // one in _config, so later calls do not change what UploadFile uses.
-            var config = new OssSettings
+            return new OssSettings
             {
                 AccessKeyId = "YOUR_ACCESS_KEY_ID",
                 AccessKeySecret = "YOUR_ACCESS_KEY_SECRET",
@@ -103,7 +103,6 @@ namespace Annotations
                 Region = "oss-cn-hz",
                 Url = "http://oss-bucket.example"
             };
-            return config;
         }
 }
 }

@@ -24,17 +24,17 @@ namespace BatchOfficeTools.Tests
         }
 
         [Fact]
-        public void SaveRemovesTheFirstSlide()
+        public void RemoveFirstSlideDropsTheFirstSlide()
         {
             var presentation = new Aspose.Slides.Presentation(ThreeSlidePptx(), new Aspose.Slides.LoadOptions(Aspose.Slides.LoadFormat.Pptx));
             var exporter = new PptImageExporter(presentation, PptImageExporter.ImageSourceKind.内容图, null, null, null);
 
-            exporter.Save();
+            exporter.RemoveFirstSlide();
 
             Assert.Equal(2, presentation.Slides.Count);
 
             var loaded = new PptImageExporter(null, PptImageExporter.ImageSourceKind.内容图, null, null, null);
-            loaded.Save(ThreeSlidePptx());
+            loaded.RemoveFirstSlide(ThreeSlidePptx());
             Assert.Equal(2, loaded.Presentation.Slides.Count);
         }
 

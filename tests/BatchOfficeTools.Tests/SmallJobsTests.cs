@@ -100,9 +100,9 @@ namespace BatchOfficeTools.Tests
         }
 
         [Fact]
-        public void ResetRaisesTheAbortFlag()
+        public void AbortRaisesTheAbortFlag()
         {
-            IncrementalSaver.Reset();
+            IncrementalSaver.Abort();
             Assert.True(IncrementalSaver.IsAborted);
         }
 

@@ -18,39 +18,39 @@ namespace App.Editing
         public FileMetadataInfo GetMetadata(int id)
         {
             FileMetadataDAL bll = new FileMetadataDAL();
-            var _Search = new FileMetadataInfo()
+            var search = new FileMetadataInfo()
             {
                 ID = id,
             };
-            var query = new FileMetadataQuery(_Search);
+            var query = new FileMetadataQuery(search);
             return bll.GetById(query.FindByIdQuery());
         }
 
-        public List<FileMetadataInfo> GetMetadataList(List<int> id)
+        public List<FileMetadataInfo> GetMetadataList(List<int> ids)
         {
             FileMetadataDAL bll = new FileMetadataDAL();
-            return bll.GetList(id);
+            return bll.GetList(ids);
         }
 
-        public void AddMetadata(FileMetadataInfo rs)
+        public void AddMetadata(FileMetadataInfo metadata)
         {
             FileMetadataDAL bll = new FileMetadataDAL();
-            bll.Add(rs);
+            bll.Add(metadata);
         }
 
         /// <summary>
         /// The whole list goes to AddBatch in one call rather than one Add per item.
         /// </summary>
-        public void AddMetadataList(List<FileMetadataInfo> rs)
+        public void AddMetadataList(List<FileMetadataInfo> metadataList)
         {
             FileMetadataDAL bll = new FileMetadataDAL();
-            bll.AddBatch(rs);
+            bll.AddBatch(metadataList);
         }
 
-        public void RemoveMetadata(FileMetadataInfo rs)
+        public void RemoveMetadata(FileMetadataInfo metadata)
         {
             FileMetadataDAL bll = new FileMetadataDAL();
-            bll.Update(rs);
+            bll.Update(metadata);
         }
 
         public void RemoveMetadataAt(int id)
@@ -62,13 +62,13 @@ namespace App.Editing
         public void ClearMetadata()
         {
             FileMetadataDAL bll = new FileMetadataDAL();
-            bll.deleteAll();
+            bll.DeleteAll();
         }
 
         public List<FileMetadataInfo> GetAllMetadata()
         {
             FileMetadataDAL bll = new FileMetadataDAL();
-            return bll.UploadImport();
+            return bll.GetAll();
         }
     }
 }

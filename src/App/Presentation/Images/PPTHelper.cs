@@ -1,9 +1,9 @@
 /*
  * Two holder types carry presentation image details. ShapeContext pairs a shape with the shape
  * collection it sits in. PptImageExporter bundles a presentation, an image, the kind of image, the
- * slide it belongs to and a ShapeContext, all set through one constructor. Its two Save methods
- * only remove a first slide: one acts on the held presentation, the other on a presentation newly
- * loaded from a stream, which then becomes the held one.
+ * slide it belongs to and a ShapeContext, all set through one constructor. Its two RemoveFirstSlide
+ * methods remove a first slide: one acts on the held presentation, the other on a presentation
+ * newly loaded from a stream, which then becomes the held one.
  */
 using Aspose.Pdf;
 using Aspose.Slides;
@@ -95,7 +95,7 @@ namespace App.Presentation.Images
         /// <summary>
         /// 删除幻灯片
         /// </summary>
-        public void Save()
+        public void RemoveFirstSlide()
         {
             // Removes index 0 of the held presentation's slides, and the remaining slides each
             // shift down by one.
@@ -106,7 +106,7 @@ namespace App.Presentation.Images
         /// 删除幻灯片
         /// </summary>
         /// <param name="stream"></param>
-        public void Save(Stream stream)
+        public void RemoveFirstSlide(Stream stream)
         {
             // Tells the loader to read the stream as PPTX instead of detecting the format.
             var info = new Aspose.Slides.LoadOptions(Aspose.Slides.LoadFormat.Pptx);

@@ -72,7 +72,7 @@ namespace NortaBex.DataAccess.DAL.EntityFramework4._5
             }
         }
 
-        public void deleteAll()
+        public void DeleteAll()
         {
             using (var db = new AppDbContext())
             {
@@ -84,7 +84,7 @@ namespace NortaBex.DataAccess.DAL.EntityFramework4._5
         /// <summary>
         /// Every row.
         /// </summary>
-        public List<FileMetadataInfo> UploadImport()
+        public List<FileMetadataInfo> GetAll()
         {
             using (var db = new AppDbContext())
             {
