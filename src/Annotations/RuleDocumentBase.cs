@@ -34,19 +34,13 @@ namespace Annotations
         {
             OperationResult<PageCounter> result = new OperationResult<PageCounter>();
             PageCounter pageCounter = new PageCounter();
-            List<RuleInfo> ruleList = this.RuleList;
             // A null or empty rule list skips counting, which leaves Count at whatever value
             // PageCounter starts with.
-            if (((ruleList != null) ? ruleList.Count : 0) > 0)
+            if (this.RuleList != null && this.RuleList.Count > 0)
             {
                 // Only rules whose ProcessType holds exactly 0 are counted; a null ProcessType is
-                // skipped even though GetValueOrDefault would give 0. For example, values 0, null
-                // and 1 count as 1.
-                pageCounter.Count = this.RuleList.FindAll(delegate (RuleInfo x)
-                {
-                    byte? processType = x.ProcessType;
-                    return (long)processType.GetValueOrDefault() == 0L && processType != null;
-                }).Count;
+                // skipped. For example, values 0, null and 1 count as 1.
+                pageCounter.Count = this.RuleList.FindAll(x => x.ProcessType == 0).Count;
             }
             pageCounter.FilePath = this.FilePath;
             result.Data = pageCounter;

@@ -13,10 +13,10 @@ namespace App.Presentation.Images
 		/// <summary>
 		/// PixelSize(800, 600) gives WidthPixel 800 and HeightPixel 600.
 		/// </summary>
-		public PixelSize(int x, int y)
+		public PixelSize(int width, int height)
 		{
-			widthPixel = x;
-			heightPixel = y;
+			widthPixel = width;
+			heightPixel = height;
 		}
 		public int WidthPixel { get => widthPixel; set => widthPixel = value; }
 		public int HeightPixel { get => heightPixel; set => heightPixel = value; }
