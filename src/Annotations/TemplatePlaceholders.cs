@@ -50,7 +50,7 @@ namespace Annotations
             /// Unicode marshaling passes UTF-16 strings to the wide-character entry point.
             /// </summary>
             [DllImport("shlwapi.dll", EntryPoint = "StrCmpLogicalW", CharSet = CharSet.Unicode)]
-            public static extern int StrCmpLogicalW(string p0, string p1);
+            public static extern int StrCmpLogicalW(string psz1, string psz2);
         }
     }
 }

@@ -13,14 +13,14 @@ namespace Conversion.Settings
     [Serializable]
     public class FileProcessInfo
     {
-        public FileProcessInfo(Model.FileListInfo d)
+        public FileProcessInfo(Model.FileListInfo fileListInfo)
         {
-            FileID = d.FileID;
-            ProcessState = d.ProcessState;
-            ProcessDuration = d.ProcessDuration;
-            ProcessBlockCount = d.ProcessBlockCount;
-            ResultPath = d.ResultPath;
-            ResultPathFileName = d.ResultPathFileName;
+            FileID = fileListInfo.FileID;
+            ProcessState = fileListInfo.ProcessState;
+            ProcessDuration = fileListInfo.ProcessDuration;
+            ProcessBlockCount = fileListInfo.ProcessBlockCount;
+            ResultPath = fileListInfo.ResultPath;
+            ResultPathFileName = fileListInfo.ResultPathFileName;
         }
 
         private int _fileID;
