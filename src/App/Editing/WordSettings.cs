@@ -15,7 +15,6 @@ using System.Drawing.Imaging;
 using System.Web;
 using System.Web.SessionState;
 using Newtonsoft.Json;
-using xcWord = Aspose.Words;
 
 namespace App.Editing
 {	
