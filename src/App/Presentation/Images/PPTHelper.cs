@@ -54,20 +54,20 @@ namespace App.Presentation.Images
         /// </summary>
         private ImageSourceKind imageType;
         private IBaseSlide slide;
-        private ShapeContext pPTImageShapeOption;
+        private ShapeContext pptImageShapeOption;
 
         /// <param name="presentation">文档对象</param>
         /// <param name="imageType">图片类型</param>
-        /// <param name="iPPImage">源图片</param>
-        /// <param name="iBaseSlide">页面对象</param>
-        /// <param name="pPTImageShapeOption">用来导入到</param>
-        public PptImageExporter(Aspose.Slides.Presentation presentation, ImageSourceKind imageType, IPPImage iPPImage, IBaseSlide iBaseSlide, ShapeContext pPTImageShapeOption)
+        /// <param name="image">源图片</param>
+        /// <param name="slide">页面对象</param>
+        /// <param name="pptImageShapeOption">用来导入到</param>
+        public PptImageExporter(Aspose.Slides.Presentation presentation, ImageSourceKind imageType, IPPImage image, IBaseSlide slide, ShapeContext pptImageShapeOption)
         {
             this.presentation = presentation;
-            this.image = iPPImage;
+            this.image = image;
             this.imageType = imageType;
-            slide = iBaseSlide;
-            this.pPTImageShapeOption = pPTImageShapeOption;
+            this.slide = slide;
+            this.pptImageShapeOption = pptImageShapeOption;
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace App.Presentation.Images
         /// <summary>
         /// 当图片类型为形状背景图时的源形状  图片形状或者组
         /// </summary>
-        public ShapeContext PPTImageShapeOption { get => pPTImageShapeOption; set => pPTImageShapeOption = value; }
+        public ShapeContext PPTImageShapeOption { get => pptImageShapeOption; set => pptImageShapeOption = value; }
         /// <summary>
         /// 文档对象
         /// </summary>

@@ -149,13 +149,13 @@ namespace App.Presentation.Images
         /// <summary>
         /// 构造道
         /// </summary>
-        /// <param name="pageNum">将多页文档转换为图像文件时，请使用 决定一行中有多少页图像</param>
-        public ImageLayoutOptions(int pageNum)
+        /// <param name="horizontalImageCount">将多页文档转换为图像文件时，请使用 决定一行中有多少页图像</param>
+        public ImageLayoutOptions(int horizontalImageCount)
         {
-            // Only the per-row page count is set, despite the parameter name; new
+            // Only the per-row page count is set; new
             // ImageLayoutOptions(3) gives HorizontalImageCount 3, with the other nullable values
             // null, the ints 0, IsFirstImageZoom false and BorderColor null.
-            horizontalImageCount = pageNum;
+            this.horizontalImageCount = horizontalImageCount;
         }
         /// <summary>
         /// 将PDF转换为图片时使用的页码
